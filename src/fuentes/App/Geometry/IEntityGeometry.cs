@@ -1,0 +1,64 @@
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.EditorInput;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Runtime;
+
+namespace App.Geometry
+{
+	internal sealed class GeometryRegistry
+	{
+		protected internal static GeometryRegistry Instance;
+	}
+	public interface IEntityGeometry
+	{
+		[global::System.Runtime.CompilerServices.SpecialName]
+		Curve3d Curve();
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		Vector3d Normal();
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		Plane SupportPlane();
+
+		bool IsDegenerate();
+
+		SurfaceHit ProjectPoint(Point3d p0);
+
+		SurfaceHit ProjectPoint(Point3d p0, Tolerance p1);
+
+		SurfaceHit[] IntersectRay(Vector3d p0);
+
+		SurfaceHit[] IntersectRay(Vector3d p0, Tolerance p1);
+
+		SurfaceHit[] FindHits(Point3d p0);
+
+		SurfaceHit[] FindHits(Point3d p0, Tolerance p1);
+
+		Line3d GetTangentLine(Point3d p0);
+
+		Line3d GetTangentLine(Point3d p0, Tolerance p1);
+
+		Line3d GetNormalLine(Point3d p0);
+
+		Line3d GetNormalLine(Point3d p0, Tolerance p1);
+
+		Point3d[] SamplePoints(int p0);
+
+		Point3d GetClosestPoint(Point3d p0);
+
+		Point3d GetClosestPoint(Point3d p0, Tolerance p1);
+
+		void Transform(Matrix3d p0);
+	}
+	public enum PointCategory
+	{
+		Zero,
+		One,
+		Two,
+		Three,
+		Four,
+		Five,
+		Six
+	}
+}
