@@ -61,4 +61,7 @@ namespace App.Geometry
 		Five,
 		Six
 	}
+	public sealed class SurfaceHit
+	{
+	}
 }
