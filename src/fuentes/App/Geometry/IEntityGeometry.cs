@@ -12,13 +12,10 @@ namespace App.Geometry
 	}
 	public interface IEntityGeometry
 	{
-		[global::System.Runtime.CompilerServices.SpecialName]
 		Curve3d Curve();
 
-		[global::System.Runtime.CompilerServices.SpecialName]
 		Vector3d Normal();
 
-		[global::System.Runtime.CompilerServices.SpecialName]
 		Plane SupportPlane();
 
 		bool IsDegenerate();
