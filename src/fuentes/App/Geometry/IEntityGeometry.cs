@@ -8,7 +8,7 @@ namespace App.Geometry
 {
 	internal sealed class GeometryRegistry
 	{
-		protected internal static GeometryRegistry Instance;
+		internal static GeometryRegistry Instance;
 	}
 	public interface IEntityGeometry
 	{
