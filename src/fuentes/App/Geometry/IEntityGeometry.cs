@@ -20,33 +20,33 @@ namespace App.Geometry
 
 		bool IsDegenerate();
 
-		SurfaceHit ProjectPoint(Point3d p0);
+		SurfaceHit ProjectPoint(Point3d point);
 
-		SurfaceHit ProjectPoint(Point3d p0, Tolerance p1);
+		SurfaceHit ProjectPoint(Point3d point, Tolerance tolerance);
 
-		SurfaceHit[] IntersectRay(Vector3d p0);
+		SurfaceHit[] IntersectRay(Vector3d direction);
 
-		SurfaceHit[] IntersectRay(Vector3d p0, Tolerance p1);
+		SurfaceHit[] IntersectRay(Vector3d direction, Tolerance tolerance);
 
-		SurfaceHit[] FindHits(Point3d p0);
+		SurfaceHit[] FindHits(Point3d point);
 
-		SurfaceHit[] FindHits(Point3d p0, Tolerance p1);
+		SurfaceHit[] FindHits(Point3d point, Tolerance tolerance);
 
-		Line3d GetTangentLine(Point3d p0);
+		Line3d GetTangentLine(Point3d point);
 
-		Line3d GetTangentLine(Point3d p0, Tolerance p1);
+		Line3d GetTangentLine(Point3d point, Tolerance tolerance);
 
-		Line3d GetNormalLine(Point3d p0);
+		Line3d GetNormalLine(Point3d point);
 
-		Line3d GetNormalLine(Point3d p0, Tolerance p1);
+		Line3d GetNormalLine(Point3d point, Tolerance tolerance);
 
-		Point3d[] SamplePoints(int p0);
+		Point3d[] SamplePoints(int count);
 
-		Point3d GetClosestPoint(Point3d p0);
+		Point3d GetClosestPoint(Point3d point);
 
-		Point3d GetClosestPoint(Point3d p0, Tolerance p1);
+		Point3d GetClosestPoint(Point3d point, Tolerance tolerance);
 
-		void Transform(Matrix3d p0);
+		void Transform(Matrix3d transform);
 	}
 	public enum PointCategory
 	{
